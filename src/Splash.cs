@@ -4,7 +4,7 @@ public class Splash : UnityEngine.MonoBehaviour
     public UnityEngine.Texture splashTexture;
 
     [System.NonSerialized]
-    public static float g;
+    public static float timer;
 
     public Splash()
     {
@@ -14,19 +14,19 @@ public class Splash : UnityEngine.MonoBehaviour
     {
         // Reset to 1, or a paused time scale would stop deltaTime and the timer.
         UnityEngine.Time.timeScale = 1f;
-        Splash.g = 0f;
+        Splash.timer = 0f;
     }
 
     public virtual void Update()
     {
-        Splash.g = Splash.g + UnityEngine.Time.deltaTime;
+        Splash.timer += UnityEngine.Time.deltaTime;
         // Scene index 1 loads once more than 8.3 seconds have accumulated.
-        if (!(Splash.g <= 8.3f))
+        if (Splash.timer > 8.3f)
         {
             UnityEngine.Application.LoadLevel(1);
         }
 
-        UnityEngine.MonoBehaviour.print(Splash.g);
+        UnityEngine.MonoBehaviour.print(Splash.timer);
     }
 
     public virtual void Main()
