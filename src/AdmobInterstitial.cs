@@ -31,8 +31,7 @@ public class AdmobInterstitial : UnityEngine.MonoBehaviour
         AdmobInterstitial.s_Controller = this;
 
         // Update calls into jo every frame, so it has to be created here first.
-        UnityEngine.AndroidJavaObject @object = new UnityEngine.AndroidJavaObject("com.example.googleplayplugin.playads", new object[0]);
-        AdmobInterstitial.jo = @object;
+        AdmobInterstitial.jo = new UnityEngine.AndroidJavaObject("com.example.googleplayplugin.playads", new object[0]);
 
         UnityEngine.AndroidJavaObject object2 = AdmobInterstitial.jo;
         object[] args = new object[]
